@@ -2,6 +2,7 @@ namespace DRAVEVIO.PCM.PCMInterfaces.Data.ParameterDataServer {
     /// <summary>
     /// An individual value in a value group.
     /// </summary>
+    [System.Serializable]
     public class ListElement { 
 	/// <summary>
         /// The Name of a parameter display value

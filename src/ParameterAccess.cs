@@ -2,6 +2,7 @@ namespace DRAVEVIO.PCM.PCMInterfaces.Data.ParameterDataServer {
     /// <summary>
     /// Defines the access to a parameter for a particular category of user
     /// </summary>
+    [System.Serializable]
     public class ParameterAccess {
 
         /// <summary>
